@@ -1,0 +1,5 @@
+namespace unoidl.com.sun.star.embed {
+    public interface XConvertedFromExcel {
+        void setConvertedFromExcel();
+    }
+}

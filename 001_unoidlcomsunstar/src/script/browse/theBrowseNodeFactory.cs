@@ -1,0 +1,26 @@
+namespace unoidl.com.sun.star.script.browse {
+    /// <summary>
+    /// Gives access to the browse node factory singleton.
+    /// </summary>
+    public sealed class theBrowseNodeFactory {
+        private theBrowseNodeFactory () {}
+
+        /**
+         * Retrieves the value of the singleton.
+         *
+         * @param the_context  a component context, must not be null.
+         * @return  the value of the singleton, or throws an exception
+         * @exception com.sun.star.uno.DeploymentException  if the singleton cannot be obtained
+         */
+        public static global::unoidl.com.sun.star.script.browse.XBrowseNodeFactory get(global::unoidl.com.sun.star.uno.XComponentContext the_context) {
+            // A null context throws NullReferenceException here.
+            global::uno.Any value__ = the_context.getValueByName("/singletons/unoidl.com.sun.star.script.browse.theBrowseNodeFactory");
+            // An empty Any means the singleton is not deployed; fail instead of returning null.
+            if (!value__.hasValue()) {
+                throw new global::unoidl.com.sun.star.uno.DeploymentException("Component context fails to supply singleton unoidl.com.sun.star.script.browse.theBrowseNodeFactory of type unoidl.com.sun.star.script.browse.XBrowseNodeFactory.", the_context);
+            }
+            // The cast throws if the stored value has another type.
+            return (global::unoidl.com.sun.star.script.browse.XBrowseNodeFactory) value__.Value;
+        }
+    }
+}

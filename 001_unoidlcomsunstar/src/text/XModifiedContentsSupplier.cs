@@ -1,0 +1,5 @@
+namespace unoidl.com.sun.star.text {
+    public interface XModifiedContentsSupplier {
+        unoidl.com.sun.star.container.XIndexAccess getModifiedContents();
+    }
+}

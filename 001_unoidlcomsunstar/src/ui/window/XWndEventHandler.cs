@@ -1,0 +1,6 @@
+namespace unoidl.com.sun.star.ui.window {
+    public interface XWndEventHandler {
+        void OnOK();
+        void OnCancel();
+    }
+}

@@ -1,0 +1,19 @@
+using uno;
+using System.Runtime.InteropServices;
+
+namespace unoidl.com.ibm.symphony.uno.document {
+    /// <summary>
+    /// Columns of a text table. Add and Remove both work on a span that starts at beginIdx and
+    /// covers count columns.
+    /// </summary>
+    public interface XTextTableColumns {
+        [ExceptionAttribute(new System.Type[] { typeof(unoidl.com.sun.star.lang.IndexOutOfBoundsException) })]
+        XTextTableColumn Item([In] int idx);
+
+        [ExceptionAttribute(new System.Type[] { typeof(unoidl.com.sun.star.uno.Exception) })]
+        XTextTableColumn Add([In] int beginIdx, [In] int count);
+
+        [ExceptionAttribute(new System.Type[] { typeof(unoidl.com.sun.star.uno.Exception) })]
+        void Remove([In] int beginIdx, [In] int count);
+    }
+}

@@ -1,0 +1,5 @@
+namespace unoidl.com.sun.star.xml.sax {
+    public interface XLocatorOffset {
+        int getCurrentByteIndex();
+    }
+}
