@@ -1,0 +1,55 @@
+using System.Windows.Forms;
+
+namespace Dalrazo.Windows.Forms
+{
+    /// <summary>
+    /// Panel que agrupa los controles de un formulario.
+    /// </summary>
+    public class Marco : Panel
+    {
+    }
+
+    /// <summary>
+    /// Etiqueta que muestra un valor.
+    /// </summary>
+    public class EtiquetaTexto : Label
+    {
+    }
+
+    public class Boton : Button
+    {
+    }
+
+    /// <summary>
+    /// Botón que abre una lista para seleccionar.
+    /// </summary>
+    public class BotonSeleccion : Button
+    {
+    }
+
+    public class Tabla : DataGridView
+    {
+    }
+
+    /// <summary>
+    /// Cuadro de texto en el que Intro lleva el foco al control Siguiente, lo que lo valida.
+    /// </summary>
+    public class CuadroTexto : TextBox
+    {
+        public Control Siguiente { get; set; }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Enter && Siguiente != null)
+            {
+                e.SuppressKeyPress = true;
+                Control siguiente = Siguiente;
+                siguiente.Focus();
+                // La validación puede cambiar Siguiente: el foco va entonces al nuevo.
+                if (Siguiente != siguiente && siguiente.Focused)
+                    Siguiente.Focus();
+            }
+        }
+    }
+}
