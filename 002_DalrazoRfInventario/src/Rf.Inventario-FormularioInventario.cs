@@ -284,7 +284,7 @@ namespace Dalrazo.Rf.Inventario
                         ubicacion = ObtenerUbicacion(textoUbicacion.Text);
                     }
                     else
-                        panelUbicacion.Visible = false;
+                        panelUbicacion.Enabled = false;
 
                     if (articulo.TieneControlLotes)
                     {

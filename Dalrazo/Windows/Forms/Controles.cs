@@ -32,7 +32,8 @@ namespace Dalrazo.Windows.Forms
     }
 
     /// <summary>
-    /// Cuadro de texto en el que Intro lleva el foco al control Siguiente, lo que lo valida.
+    /// Cuadro de texto en el que Intro lleva el foco al control Siguiente, lo que lo valida. Si
+    /// Siguiente no puede tomar el foco, lo toma el siguiente de este.
     /// </summary>
     public class CuadroTexto : TextBox
     {
@@ -45,11 +46,19 @@ namespace Dalrazo.Windows.Forms
             {
                 e.SuppressKeyPress = true;
                 Control siguiente = Siguiente;
-                siguiente.Focus();
+                Enfocar(siguiente);
                 // La validación puede cambiar Siguiente: el foco va entonces al nuevo.
-                if (Siguiente != siguiente && siguiente.Focused)
-                    Siguiente.Focus();
+                if (Siguiente != siguiente)
+                    Enfocar(Siguiente);
             }
+        }
+
+        private static void Enfocar(Control control)
+        {
+            for (int i = 0; control != null && !control.CanFocus && i < 10; i++)
+                control = control is CuadroTexto ? ((CuadroTexto)control).Siguiente : null;
+            if (control != null)
+                control.Focus();
         }
     }
 }

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Dalrazo.Windows.Forms;
+
+namespace Dalrazo.Rf.Tests
+{
+    /// <summary>
+    /// Drives a screen as a user would: typing, Enter, clicks, and answering its modal dialogs.
+    /// </summary>
+    public static class Pantallas
+    {
+        public static T Campo<T>(object formulario, string nombre)
+        {
+            for (Type tipo = formulario.GetType(); tipo != null; tipo = tipo.BaseType)
+            {
+                FieldInfo campo = tipo.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (campo != null)
+                    return (T)campo.GetValue(formulario);
+            }
+            throw new MissingFieldException(nombre);
+        }
+
+        public static void Mostrar(Form formulario)
+        {
+            formulario.Show();
+            formulario.Activate();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Types the text into the box and presses Enter.
+        /// </summary>
+        public static void Teclear(Control cuadro, string texto)
+        {
+            cuadro.Focus();
+            cuadro.Text = texto;
+            ((TextBox)cuadro).Modified = true;
+            Pulsar(cuadro, Keys.Enter);
+        }
+
+        public static void Pulsar(Control control, Keys tecla)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { new KeyEventArgs(tecla) });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs the action, answering each modal dialog it opens; returns the texts of the messages shown.
+        /// </summary>
+        public static List<string> Responder(Action accion, Action<Form> respuesta = null)
+        {
+            var mensajes = new List<string>();
+            var temporizador = new Timer { Interval = 50 };
+            temporizador.Tick += (s, e) =>
+            {
+                foreach (Form dialogo in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (dialogo is CuadroMensaje)
+                    {
+                        mensajes.Add(dialogo.Controls.OfType<Label>().First().Text);
+                        dialogo.DialogResult = DialogResult.OK;
+                    }
+                    else if (respuesta != null)
+                        respuesta(dialogo);
+                    else
+                        dialogo.DialogResult = DialogResult.Cancel;
+                }
+            };
+            temporizador.Start();
+            try
+            {
+                accion();
+                Application.DoEvents();
+            }
+            finally
+            {
+                temporizador.Dispose();
+            }
+            return mensajes;
+        }
+    }
+}
