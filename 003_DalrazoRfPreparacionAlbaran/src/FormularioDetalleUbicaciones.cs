@@ -8,6 +8,7 @@ using Dalrazo.Datos;
 using Dalrazo.Datos.Entidades;
 
 using Dalrazo.Rf.Componentes;
+using Dalrazo.Windows.Forms;
 
 namespace Dalrazo.Rf.PreparacionAlbaran
 {
@@ -492,6 +493,18 @@ namespace Dalrazo.Rf.PreparacionAlbaran
         {
             if (foco != null)
                 foco.Focus();
+        }
+
+        /// <summary>
+        /// Writes the row's prepared quantity into the box or, when there is none yet, the default
+        /// quantity PDA_CANTIDAD_X_DEFECTO.
+        /// </summary>
+        private void ActualizarTextoCantidadPreparada(Cantidad? cantidadPreparada)
+        {
+            if (cantidadPreparada.HasValue && cantidadPreparada.Value != 0)
+                textoCantidadPreparada.Text = cantidadPreparada.Value.ToString();
+            else
+                textoCantidadPreparada.Text = paramPDA_CANTIDAD_X_DEFECTO;
         }
 
         protected void NavegarACantidadPreparada()

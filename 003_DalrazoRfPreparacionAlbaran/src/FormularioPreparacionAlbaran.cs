@@ -159,7 +159,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 			throw new NotImplementedException("Debe sobreescribirse la función miembro ObtenerPedido");
 		}
 
-		protected virtual AlbaranPed[] ObtenerAlbaranesPedido(IPedido p_pedido)
+		protected virtual Albaran[] ObtenerAlbaranesPedido(IPedido p_pedido)
 		{
 			return null;
 		}
@@ -286,8 +286,8 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 
 		protected bool ComprobarYSeleccionarAlbaran(IPedido p_pedido)
 		{
-			AlbaranPed[] albaranes = this.ObtenerAlbaranesPedido(p_pedido);
-			AlbaranPed albaranSeleccionado;
+			Albaran[] albaranes = this.ObtenerAlbaranesPedido(p_pedido);
+			Albaran albaranSeleccionado;
 			if (albaranes == null || albaranes.Length == 0)
 			{
 				this.CambiarAlbaran(null, null);

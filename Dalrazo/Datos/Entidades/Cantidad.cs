@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 
 namespace Dalrazo.Datos.Entidades
@@ -5,7 +6,7 @@ namespace Dalrazo.Datos.Entidades
     /// <summary>
     /// Una cantidad de artículo.
     /// </summary>
-    public struct Cantidad
+    public struct Cantidad : IFormattable
     {
         private readonly decimal valor;
 
@@ -48,6 +49,14 @@ namespace Dalrazo.Datos.Entidades
         public override string ToString()
         {
             return valor.ToString("G29", CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>
+        /// Con el formato de decimal: las columnas de las tablas dan así sus decimales.
+        /// </summary>
+        public string ToString(string formato, IFormatProvider proveedor)
+        {
+            return valor.ToString(formato, proveedor);
         }
     }
 }
