@@ -54,6 +54,7 @@ namespace Dalrazo.Rf.Tests
         public static List<string> Responder(Action accion, Action<Form> respuesta = null)
         {
             var mensajes = new List<string>();
+            var respondidos = new HashSet<Form>();
             var temporizador = new Timer { Interval = 50 };
             temporizador.Tick += (s, e) =>
             {
@@ -64,10 +65,16 @@ namespace Dalrazo.Rf.Tests
                         mensajes.Add(dialogo.Controls.OfType<Label>().First().Text);
                         dialogo.DialogResult = DialogResult.OK;
                     }
-                    else if (respuesta != null)
-                        respuesta(dialogo);
-                    else
-                        dialogo.DialogResult = DialogResult.Cancel;
+                    else if (respondidos.Add(dialogo))
+                    {
+                        // Answered from the dialog's own loop, so that this timer can still close
+                        // the messages the answer opens.
+                        Form abierto = dialogo;
+                        if (respuesta != null)
+                            abierto.BeginInvoke((Action)(() => respuesta(abierto)));
+                        else
+                            abierto.DialogResult = DialogResult.Cancel;
+                    }
                 }
             };
             temporizador.Start();

@@ -56,7 +56,7 @@ namespace Dalrazo.Datos.Entidades
         /// </summary>
         public string ToString(string formato, IFormatProvider proveedor)
         {
-            return valor.ToString(formato, proveedor);
+            return string.IsNullOrEmpty(formato) ? valor.ToString("G29", proveedor) : valor.ToString(formato, proveedor);
         }
     }
 }
