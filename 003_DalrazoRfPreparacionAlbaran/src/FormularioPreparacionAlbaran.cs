@@ -501,7 +501,8 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 
 		private void lineaPedidoBindingSource_PositionChanged(object sender, EventArgs e)
 		{
-			var linea = (ILineaPedido)this.lineaPedidoBindingSource.Current;
+			// Mono raises PositionChanged while the list is rebound, before it holds the lines.
+			var linea = this.lineaPedidoBindingSource.Position < 0 ? null : this.lineaPedidoBindingSource.Current as ILineaPedido;
 			this.SeleccionarParaResaltar(linea);
 
 			//Hacemos esto al final puesto que a seleccionar para resaltar le puede afectar.
