@@ -1,12 +1,12 @@
 #!/bin/bash
 # Starts the replacement of the ERP database (stand-in): a PostgreSQL server of its own in
-# stubs/erp/datos, on 127.0.0.1 port ${DALRAZO_PUERTO:-54329}, with database "dalrazo" loaded
+# ${DALRAZO_DATOS:-/tmp/dalrazo-erp} (where user postgres can reach it), on 127.0.0.1 port ${DALRAZO_PUERTO:-54329}, with database "dalrazo" loaded
 # from esquema.sql and datos.sql. Safe to run again: it reloads the schema and the sample data.
 set -e
 cd "$(dirname "$0")"
 PUERTO=${DALRAZO_PUERTO:-54329}
 BIN=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
-DATOS=$PWD/datos
+DATOS=${DALRAZO_DATOS:-/tmp/dalrazo-erp}
 COMO="runuser -u postgres --"
 [ "$(id -u)" = 0 ] || COMO=""
 if [ ! -f "$DATOS/PG_VERSION" ]; then
