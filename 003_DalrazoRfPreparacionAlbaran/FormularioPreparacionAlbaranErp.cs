@@ -17,6 +17,15 @@ namespace Dalrazo.Rf.PreparacionAlbaran
         public FormularioPreparacionAlbaranErp(string p_nombre, Image p_icono, IConector p_conector, IEmpresa p_empresa)
             : base(p_nombre, p_icono, p_conector, p_empresa)
         {
+            // Mono's BindingSource drops the DataMember "Lineas" set before its DataSource and does not
+            // follow its parent: there the lines are bound to each new order's lines.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                var v_lineas = (BindingSource)((DataGridView)Controls.Find("dataGridView1", true)[0]).DataSource;
+                var v_pedidos = (BindingSource)v_lineas.DataSource;
+                v_lineas.DataSource = typeof(ILineaPedido);
+                v_pedidos.DataSourceChanged += (s, e) => v_lineas.DataSource = (v_pedidos.DataSource as IPedido)?.Lineas;
+            }
         }
 
         /// <summary>

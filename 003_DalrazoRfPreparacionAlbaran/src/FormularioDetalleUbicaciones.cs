@@ -222,8 +222,9 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 
             // Setting the position selects the match in the grid and can raise CurrentChanged,
             // which rewrites the input boxes from that row. When nothing matches, the index is
-            // negative.
-            detalleUbicacionBindingSource.Position = indice;
+            // negative and the position is left alone: the binding source would take it as row 0.
+            if (indice >= 0)
+                detalleUbicacionBindingSource.Position = indice;
             return busqueda;
         }
 

@@ -528,7 +528,11 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 				this.textoCantidadPreparada.Text = this.paramPDA_CANTIDAD_X_DEFECTO;
 			}
 			else
+			{
+				// The hidden box is emptied, so leaving it records nothing on this line.
 				this.panelCantidadPreparada.Visible = false;
+				this.textoCantidadPreparada.Clear();
+			}
 
 			this.AlResaltarLinea(p_linea);
 		}

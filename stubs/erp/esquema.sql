@@ -49,11 +49,12 @@ create function cs_accspy_pkg.dame_almacen_pistola(out p_gaalm_grupo text, out p
 $$ language sql stable;
 
 create function cs_accspy_pkg.convierte_a_otra_unidad(p_origen text, p_cantidad numeric, p_destino text) returns numeric as $$
-  select case when p_origen = p_destino then p_cantidad
+  -- trim_scale: like the ERP's numbers, 2.5 * 2 is 5, not 5.0.
+  select trim_scale(case when p_origen = p_destino then p_cantidad
     else coalesce(
       (select p_cantidad * factor from conversiones where unidad_origen = p_origen and unidad_destino = p_destino),
       (select p_cantidad / factor from conversiones where unidad_origen = p_destino and unidad_destino = p_origen))
-  end
+  end)
 $$ language sql stable;
 
 create function cs_accspy_pkg.gaartinven_preparado_sn(p_grupo text, p_almacen text, p_articulo text, p_fecha date) returns text as $$

@@ -55,6 +55,7 @@ namespace Dalrazo.Rf.Tests
         {
             var mensajes = new List<string>();
             var respondidos = new HashSet<Form>();
+            Exception fallo = null;
             var temporizador = new Timer { Interval = 50 };
             temporizador.Tick += (s, e) =>
             {
@@ -70,8 +71,13 @@ namespace Dalrazo.Rf.Tests
                         // Answered from the dialog's own loop, so that this timer can still close
                         // the messages the answer opens.
                         Form abierto = dialogo;
+                        // A failed answer closes its dialog and fails the test instead of leaving it open.
                         if (respuesta != null)
-                            abierto.BeginInvoke((Action)(() => respuesta(abierto)));
+                            abierto.BeginInvoke((Action)(() =>
+                            {
+                                try { respuesta(abierto); }
+                                catch (Exception ex) { fallo = ex; abierto.DialogResult = DialogResult.Cancel; }
+                            }));
                         else
                             abierto.DialogResult = DialogResult.Cancel;
                     }
@@ -87,6 +93,8 @@ namespace Dalrazo.Rf.Tests
             {
                 temporizador.Dispose();
             }
+            if (fallo != null)
+                throw fallo;
             return mensajes;
         }
     }

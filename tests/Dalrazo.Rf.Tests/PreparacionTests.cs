@@ -12,10 +12,6 @@ namespace Dalrazo.Rf.Tests
 {
     public class PreparacionTests
     {
-        // Under Mono, lineaPedidoBindingSource (DataMember "Lineas" of pedidoBindingSource) holds the
-        // order itself instead of its lines, so the grid and the line selection don't work yet.
-        private const string MonoLineas = "Mono's BindingSource does not resolve DataMember Lineas through pedidoBindingSource";
-
         private readonly IConector conector = BaseDatos.Reiniciar();
 
         private FormularioPreparacionAlbaranErp Abrir(string pedido = null)
@@ -37,7 +33,7 @@ namespace Dalrazo.Rf.Tests
             return Propiedad<IPedido>(formulario, "Pedido").Lineas;
         }
 
-        [Fact(Skip = MonoLineas)]
+        [Fact]
         public void UnPedidoTecleadoCargaSusLineasPendientes()
         {
             using (var formulario = Abrir())
@@ -71,7 +67,7 @@ namespace Dalrazo.Rf.Tests
             }
         }
 
-        [Fact(Skip = MonoLineas)]
+        [Fact]
         public void UnaReferenciaSeleccionaSuLineaYLasFlechasSeMueven()
         {
             using (var formulario = Abrir("PV/1"))
@@ -98,7 +94,7 @@ namespace Dalrazo.Rf.Tests
             }
         }
 
-        [Fact(Skip = MonoLineas)]
+        [Fact]
         public void UnArticuloSinLotesNiUbicacionesTomaLaCantidadSinPasarDeLaDisponible()
         {
             using (var formulario = Abrir("PV/1"))
@@ -115,7 +111,7 @@ namespace Dalrazo.Rf.Tests
             }
         }
 
-        [Fact(Skip = MonoLineas)]
+        [Fact]
         public void ElDetalleRepartePorLotesCreaFilasYConvierteLaSegundaUnidad()
         {
             using (var formulario = Abrir("PV/1"))

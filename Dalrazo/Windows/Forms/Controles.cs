@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Dalrazo.Windows.Forms
@@ -53,12 +55,20 @@ namespace Dalrazo.Windows.Forms
             }
         }
 
-        private static void Enfocar(Control control)
+        // Sin un siguiente que pueda tomar el foco, Intro valida el propio cuadro.
+        private void Enfocar(Control control)
         {
             for (int i = 0; control != null && !control.CanFocus && i < 10; i++)
                 control = control is CuadroTexto ? ((CuadroTexto)control).Siguiente : null;
-            if (control != null)
+            if (control != null && control != this)
                 control.Focus();
+            else
+            {
+                var v_validacion = new CancelEventArgs();
+                OnValidating(v_validacion);
+                if (!v_validacion.Cancel)
+                    OnValidated(EventArgs.Empty);
+            }
         }
     }
 }
