@@ -41,12 +41,13 @@ insert into prompts values
   ('PDA_PREP_UBICLOTES', 'prompt3', 'Ubic.'), ('PDA_PREP_UBICLOTES', 'prompt4', 'Lote'),
   ('PDA_PREP_UBICLOTES', 'prompt5', 'Cant.'), ('PDA_PREP_UBICLOTES', 'prompt6', 'Cant. 2ª'),
   ('PDA_PREP_UBICLOTES', 'boton1', 'Aceptar');
-insert into pedidos values ('E1', 'PV', 1, 'A1'), ('E1', 'PV', 2, 'A1'), ('E1', 'PV', 3, 'A1');
+insert into pedidos values ('E1', 'PV', 1, 'A1'), ('E1', 'PV', 2, 'A1'), ('E1', 'PV', 3, 'A1'), ('E1', 'PV', 4, 'A1');
 insert into lineas_pedido (empresa, tipo, numero, linea, articulo, descripcion, cantidad, cantidad2, servida) values
   ('E1', 'PV', 1, 1, 'TORN', 'Tornillo M6', 10, null, 0),
   ('E1', 'PV', 1, 2, 'ACEITE', 'Aceite de oliva 1L', 6, null, 0),
   ('E1', 'PV', 1, 3, 'CAJA', 'Caja de cartón', 4, null, 0),
   ('E1', 'PV', 1, 4, 'QUESO', 'Queso curado', 2, 5, 0),
   ('E1', 'PV', 2, 1, 'TORN', 'Tornillo M6', 5, null, 2),
-  ('E1', 'PV', 3, 1, 'TORN', 'Tornillo M6', 3, null, 3);
+  ('E1', 'PV', 3, 1, 'TORN', 'Tornillo M6', 3, null, 3),
+  ('E1', 'PV', 4, 1, '08412345678905', 'Harina 1kg', 15, null, 0);
 insert into albaranes values ('E1', 'PV', 7, 'PV', 2, false), ('E1', 'PV', 6, 'PV', 2, true);

@@ -95,6 +95,24 @@ namespace Dalrazo.Rf.Tests
         }
 
         [Fact]
+        public void ConAecocUnaEtiquetaGs1SeleccionaSuLineaYElDetalleProponeSuLote()
+        {
+            conector.Ejecutar(c => c.Ejecutar("update parametros set valor = 'S' where codigo = 'PDA_LEER_AECOC'"));
+            using (var formulario = Abrir("PV/4"))
+            {
+                string lote = null;
+                Responder(() => Teclear(Campo<CuadroTexto>(formulario, "textoReferencia"), "0108412345678905" + "10H1"), dialogo =>
+                {
+                    lote = Campo<CuadroTexto>(dialogo, "textoLote").Text;
+                    Teclear(Campo<CuadroTexto>(dialogo, "textoCantidadPreparada"), "12");
+                    Campo<Button>(dialogo, "botonAceptar").PerformClick();
+                });
+                Assert.Equal("H1", lote);
+                Assert.Equal(12m, (decimal)Lineas(formulario)[0].CantidadPreparada);
+            }
+        }
+
+        [Fact]
         public void UnArticuloSinLotesNiUbicacionesTomaLaCantidadSinPasarDeLaDisponible()
         {
             using (var formulario = Abrir("PV/1"))
