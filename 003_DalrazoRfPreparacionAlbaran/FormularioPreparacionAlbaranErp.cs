@@ -18,13 +18,13 @@ namespace Dalrazo.Rf.PreparacionAlbaran
             : base(p_nombre, p_icono, p_conector, p_empresa)
         {
             // Mono's BindingSource drops the DataMember "Lineas" set before its DataSource and does not
-            // follow its parent: there the lines are bound to each new order's lines.
+            // follow its parent: there the lines are bound to the lines of the order it holds.
             if (Type.GetType("Mono.Runtime") != null)
             {
                 var v_lineas = (BindingSource)((DataGridView)Controls.Find("dataGridView1", true)[0]).DataSource;
                 var v_pedidos = (BindingSource)v_lineas.DataSource;
                 v_lineas.DataSource = typeof(ILineaPedido);
-                v_pedidos.DataSourceChanged += (s, e) => v_lineas.DataSource = (v_pedidos.DataSource as IPedido)?.Lineas;
+                v_pedidos.ListChanged += (s, e) => v_lineas.DataSource = v_pedidos.Count > 0 ? ((IPedido)v_pedidos[0]).Lineas : new ILineaPedido[0];
             }
         }
 

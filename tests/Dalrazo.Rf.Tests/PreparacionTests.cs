@@ -190,6 +190,7 @@ namespace Dalrazo.Rf.Tests
                 Assert.Equal(4m, conector.Ejecutar(c => c.Consultar("select servida from lineas_pedido where tipo = 'PV' and numero = 1 and linea = 1")).Single()[0]);
                 Assert.Equal("", Campo<Control>(formulario, "textoPedido").Text);
                 Assert.Null(Propiedad<IPedido>(formulario, "Pedido"));
+                Assert.Equal(0, Campo<DataGridView>(formulario, "dataGridView1").Rows.Count);
             }
         }
     }
