@@ -21,7 +21,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
             // follow its parent: there the lines are bound to the lines of the order it holds.
             if (Type.GetType("Mono.Runtime") != null)
             {
-                var v_lineas = (BindingSource)((DataGridView)Controls.Find("dataGridView1", true)[0]).DataSource;
+                var v_lineas = (BindingSource)dataGridView1.DataSource;
                 var v_pedidos = (BindingSource)v_lineas.DataSource;
                 v_lineas.DataSource = typeof(ILineaPedido);
                 v_pedidos.ListChanged += (s, e) => v_lineas.DataSource = v_pedidos.Count > 0 ? ((IPedido)v_pedidos[0]).Lineas : new ILineaPedido[0];
