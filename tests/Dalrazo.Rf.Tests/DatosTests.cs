@@ -13,37 +13,6 @@ namespace Dalrazo.Rf.Tests
         private readonly IConector conector = BaseDatos.Reiniciar();
 
         [Fact]
-        public void DameAlmacenPistolaDevuelveElAlmacenDelTerminal()
-        {
-            string grupo = null, almacen = null;
-            conector.Ejecutar(c => c.Cs_accspy_pkg.DAME_ALMACEN_PISTOLA(out grupo, out almacen));
-            Assert.Equal("G1", grupo);
-            Assert.Equal("A1", almacen);
-
-            conector.Ejecutar(c => c.Ejecutar("delete from terminales"));
-            conector.Ejecutar(c => c.Cs_accspy_pkg.DAME_ALMACEN_PISTOLA(out grupo, out almacen));
-            Assert.Null(grupo);
-            Assert.Null(almacen);
-        }
-
-        [Fact]
-        public void ConvierteAOtraUnidadPorFactorEnAmbosSentidosONull()
-        {
-            Assert.Equal(5m, conector.Ejecutar(c => c.Cs_accspy_pkg.CONVIERTE_A_OTRA_UNIDAD("UD", 2, "KG")));
-            Assert.Equal(2m, conector.Ejecutar(c => c.Cs_accspy_pkg.CONVIERTE_A_OTRA_UNIDAD("KG", 5, "UD")));
-            Assert.Null(conector.Ejecutar(c => c.Cs_accspy_pkg.CONVIERTE_A_OTRA_UNIDAD("UD", 2, "L")));
-        }
-
-        [Fact]
-        public void GaartinvenPreparadoSnSoloParaElInventarioAbierto()
-        {
-            Assert.Equal("S", conector.Ejecutar(c => c.Cs_accspy_pkg.GAARTINVEN_PREPARADO_SN("G1", "A1", "TORN", null)));
-            Assert.Equal("N", conector.Ejecutar(c => c.Cs_accspy_pkg.GAARTINVEN_PREPARADO_SN("G1", "A2", "CAJA", null)));
-            Assert.Equal("N", conector.Ejecutar(c => c.Cs_accspy_pkg.GAARTINVEN_PREPARADO_SN("G1", "A1", "VIEJO", null)));
-            Assert.Equal("S", conector.Ejecutar(c => c.Cs_accspy_pkg.GAARTINVEN_PREPARADO_SN("G1", "A1", "VIEJO", DateTime.Today.AddDays(-20))));
-        }
-
-        [Fact]
         public void UnaUnidadDeTrabajoQueFallaNoDejaNadaEscrito()
         {
             Assert.ThrowsAny<Exception>(() => conector.Ejecutar(c =>

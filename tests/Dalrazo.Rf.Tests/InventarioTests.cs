@@ -62,7 +62,9 @@ namespace Dalrazo.Rf.Tests
                 Teclear(articulo, "ACEITE");
                 Assert.Equal("Aceite de oliva 1L", Campo<Control>(formulario, "etiquetaDescripcionArticulo").Text);
                 Assert.Equal("25", Campo<Control>(formulario, "etiquetaActuales").Text);
-                Teclear(Campo<CuadroTexto>(formulario, "textoLote"), "L2");
+                // Enter after a lots-only article goes on to the lot, past the disabled location.
+                Assert.Same(Campo<Control>(formulario, "textoLote"), formulario.ActiveControl);
+                Teclear(formulario.ActiveControl, "L2");
                 Assert.Equal("5", Campo<Control>(formulario, "etiquetaActuales").Text);
 
                 // An article with locations after one with lots only shows the location again.

@@ -48,10 +48,20 @@ namespace Dalrazo.Windows.Forms
             {
                 e.SuppressKeyPress = true;
                 Control siguiente = Siguiente;
+                bool podiaEnfocarse = siguiente.CanFocus;
                 Enfocar(siguiente);
                 // La validación puede cambiar Siguiente: el foco va entonces al nuevo.
                 if (Siguiente != siguiente)
                     Enfocar(Siguiente);
+                // Si deja Siguiente sin poder tomar el foco, este no lo llegó a tomar: el foco
+                // sigue la cadena sin validarlo.
+                else if (podiaEnfocarse && !siguiente.CanFocus)
+                {
+                    bool validaba = siguiente.CausesValidation;
+                    siguiente.CausesValidation = false;
+                    Enfocar(siguiente);
+                    siguiente.CausesValidation = validaba;
+                }
             }
         }
 
