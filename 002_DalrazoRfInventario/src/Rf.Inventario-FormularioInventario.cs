@@ -380,6 +380,13 @@ namespace Dalrazo.Rf.Inventario
                 return;
             }
 
+            // A scanner with no assigned warehouse must pick one with the button first.
+            if (almacen == null)
+            {
+                CuadroMensaje.Abrir(this, "Debe indicar un almacén");
+                return;
+            }
+
             Ubicacion ubicacion = ObtenerUbicacion(textoUbicacion.Text);
             Lote lote = ObtenerLote(textoLote.Text);
 

@@ -117,7 +117,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
                 textoCantidadPreparada.Siguiente = textoCantidadPreparada2;
             else if (identificadoresAplicacion != null)
                 textoCantidadPreparada.Siguiente = botonAceptar;
-            else if (mostrarUbicaciones)
+            else if (articulo.TieneControlUbicaciones || mostrarUbicaciones)
                 textoCantidadPreparada.Siguiente = textoUbicacion;
             else
                 textoCantidadPreparada.Siguiente = textoLote;
@@ -298,13 +298,11 @@ namespace Dalrazo.Rf.PreparacionAlbaran
             Cantidad cantidadPreparada2;
             if (Cantidad.TryParse(textoCantidadPreparada2.Text, out cantidadPreparada2))
             {
-                // The second unit uses the same running total. A row with no second quantity yet
-                // counts as 0.
-                if (identificadoresAplicacion != null && detalle != null)
-                    cantidadPreparada2 += detalle.CantidadPreparada2 ?? 0;
-
+                // The box already holds the row's running total in the second unit (see
+                // CargarLineaDetalle), so it is checked as it is. A row with no second available
+                // quantity is not checked in the second unit.
                 string mensaje;
-                if (detalle != null && !ValidarCantidadPreparada(cantidadPreparada2, detalle.CantidadDisponible2.Value, articulo.SegundaUnidad, out mensaje))
+                if (detalle != null && detalle.CantidadDisponible2.HasValue && !ValidarCantidadPreparada(cantidadPreparada2, detalle.CantidadDisponible2.Value, articulo.SegundaUnidad, out mensaje))
                 {
                     CuadroMensaje.Abrir(mensaje);
                     e.Cancel = true;
@@ -318,8 +316,9 @@ namespace Dalrazo.Rf.PreparacionAlbaran
         }
 
         /// <summary>
-        /// A typed second-unit quantity overrides the first. It is stored, converted back to the
-        /// first unit by the database, and then every input is cleared for the next pick.
+        /// A typed second-unit quantity, the row's total, overrides the first. It is stored,
+        /// converted back to the first unit by the database, and then every input is cleared for
+        /// the next pick.
         /// </summary>
         private void textoCantidadPreparada2_Validated(object sender, EventArgs e)
         {
@@ -363,10 +362,10 @@ namespace Dalrazo.Rf.PreparacionAlbaran
                 
                 if (mostrarSegundaUnidad)
                 {
-                    // The database converts between the item's units, and the second-unit box
-                    // shows the result.
+                    // The database converts the row's quantity, the accumulated total with
+                    // identifiers, between the item's units, and the second-unit box shows the result.
                     decimal? cantidadPreparada2 = conector.Ejecutar<decimal?>(contexto => contexto.Cs_accspy_pkg.CONVIERTE_A_OTRA_UNIDAD(
-                        articulo.PrimeraUnidad, cantidadPreparada, articulo.SegundaUnidad));
+                        articulo.PrimeraUnidad, detalle.CantidadPreparada, articulo.SegundaUnidad));
 
                     detalle.CantidadPreparada2 = (decimal?)cantidadPreparada2;
                     textoCantidadPreparada2.Text = cantidadPreparada2.ToString();

@@ -379,6 +379,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 			identificadoresAplicacion = identificadores;
 
 			string referenciaEncontrada;
+			IdentificadorAplicacion cantidad = null;
 			if (!paramPDA_LEER_AECOC || identificadores == null)
 				referenciaEncontrada = referenciaOriginal;
 			else
@@ -394,14 +395,9 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 				}
 				else return;
 
-				// AI 37 carries a unit count. Its value is copied into the quantity box as a
-				// decimal string, for example 12 becomes "12".
-				var cantidad = identificadores.SingleOrDefault(ia => ia.Clave == "37");
-				if (cantidad != null)
-				{
-					decimal dCantidad = Convert.ToDecimal(cantidad.Valor);
-					textoCantidadPreparada.Text = dCantidad.ToString();
-				}
+				// AI 37 carries a unit count. Its value is copied into the quantity box below, once
+				// its line is selected.
+				cantidad = identificadores.SingleOrDefault(ia => ia.Clave == "37");
 			}
 
 			try
@@ -426,6 +422,13 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 				// Moving the position raises PositionChanged, which rewrites the reference box and
 				// the default quantity for the new row and leaves the scan flag set.
 				this.lineaPedidoBindingSource.Position = pos;
+				// The count of AI 37 then replaces the default quantity as a decimal string, for
+				// example 12 becomes "12".
+				if (cantidad != null)
+				{
+					decimal dCantidad = Convert.ToDecimal(cantidad.Valor);
+					textoCantidadPreparada.Text = dCantidad.ToString();
+				}
 
 				if (this.AlSeleccionarLinea(lpedido, TipoSeleccion.LecturaReferencia))
 					this.SeleccionarParaPreparar(lpedido);
@@ -567,6 +570,14 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 					// then 3 on the same line gives 8.
 					detalle.CantidadPreparada += cantidad;						
 				}
+			}
+			else
+			{
+				// Text that is no quantity keeps the operator in the box, as a quantity over the
+				// available one does.
+				CuadroMensaje.Abrir(this, "Cantidad no válida");
+				this.textoCantidadPreparada.Select(0, textoCantidadPreparada.Text.Length);
+				e.Cancel = true;
 			}
 		}
 
@@ -716,7 +727,8 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 		private void botonModificar_Click(object sender, EventArgs e)
 		{
 			// ObtenerCantidadServida and ModificarLinea must be overridden whenever the Modify
-			// button is enabled by its parameter.
+			// button is enabled by its parameter. With no highlighted line there is nothing to modify.
+			if (this.linea == null) return;
 			decimal cantidadServida = this.Conector.Ejecutar(contexto => this.ObtenerCantidadServida(contexto, this.Empresa, this.Pedido, this.linea));
 			var v_modelo = new FormularioActualizarPedido.ModeloActualizarLinea(this.linea.Articulo, (decimal)this.linea.CantidadPendiente, cantidadServida);
 			if (FormularioActualizarPedido.Abrir(this.Text, this.Icono, v_modelo) == System.Windows.Forms.DialogResult.OK)

@@ -130,6 +130,14 @@ namespace Dalrazo.Rf.Tests
                 Assert.Equal(new object[] { "A1", "P1", "Q1", "QUESO", 6m, 15m }, fila);
                 Assert.Equal("", Campo<Control>(formulario, "textoCodigoArticulo").Text);
             }
+
+            // A scanner with no warehouse of its own asks for one instead of failing.
+            conector.Ejecutar(c => c.Ejecutar("delete from terminales"));
+            using (var formulario = Abrir())
+            {
+                Teclear(Campo<CuadroTexto>(formulario, "textoCodigoArticulo"), "TORN");
+                Assert.Equal(new[] { "Debe indicar un almacén" }, Responder(Campo<Button>(formulario, "botonGuardar").PerformClick));
+            }
         }
     }
 }

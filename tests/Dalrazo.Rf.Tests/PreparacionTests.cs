@@ -110,6 +110,38 @@ namespace Dalrazo.Rf.Tests
                 Assert.Equal("H1", lote);
                 Assert.Equal(12m, (decimal)Lineas(formulario)[0].CantidadPreparada);
             }
+
+            // The count of a label whose line is not the current one stays in the quantity box.
+            conector.Ejecutar(c => c.Ejecutar("update articulos set control_lotes = false where codigo = '08412345678905'; " +
+                "insert into lineas_pedido values ('E1', 'PV', 4, 0, 'TORN', 'Tornillo M6', 1, null, 0, null)"));
+            using (var formulario = Abrir("PV/4"))
+            {
+                Teclear(Campo<CuadroTexto>(formulario, "textoReferencia"), "0108412345678905" + "3712");
+                Assert.Equal("12", Campo<Control>(formulario, "textoCantidadPreparada").Text);
+            }
+        }
+
+        [Fact]
+        public void ConAecocYSegundaUnidadCadaLecturaSeSumaEnLasDosUnidades()
+        {
+            conector.Ejecutar(c => c.Ejecutar("update parametros set valor = 'S' where codigo = 'PDA_LEER_AECOC'; " +
+                "update articulos set unidad2 = 'KG' where codigo = '08412345678905'; " +
+                "update existencias set cantidad2 = 12 where lote = 'H1'; " +
+                "insert into existencias values ('E1', 'A1', '*', 'H2', '08412345678905', 40, null)"));
+            using (var formulario = Abrir("PV/4"))
+            {
+                foreach (string lote in new[] { "H2", "H1", "H1" })
+                    Assert.Empty(Responder(() => Teclear(Campo<CuadroTexto>(formulario, "textoReferencia"), "0108412345678905" + "10" + lote), dialogo =>
+                    {
+                        Teclear(Campo<CuadroTexto>(dialogo, "textoCantidadPreparada"), "2");
+                        Pulsar(Campo<Control>(dialogo, "textoCantidadPreparada2"), Keys.Enter);
+                        Campo<Button>(dialogo, "botonAceptar").PerformClick();
+                    }));
+                var detalles = Lineas(formulario)[0].DetalleUbicaciones;
+                Assert.Equal(new[] { "H1", "H2" }, detalles.Select(d => d.CodigoLote));
+                Assert.Equal(new[] { 4m, 2m }, detalles.Select(d => (decimal)d.CantidadPreparada));
+                Assert.Equal(new[] { 10m, 5m }, detalles.Select(d => (decimal)d.CantidadPreparada2.Value));
+            }
         }
 
         [Fact]
@@ -125,6 +157,8 @@ namespace Dalrazo.Rf.Tests
 
                 Teclear(Campo<CuadroTexto>(formulario, "textoReferencia"), "TORN");
                 Assert.Equal(new[] { "Cantidad superior a la disponible: 100 UD" }, Responder(() => Teclear(cantidad, "200")));
+                Assert.Equal(new[] { "Cantidad no válida" }, Responder(() => Teclear(cantidad, "cuatro")));
+                Assert.Same(cantidad, formulario.ActiveControl);
                 Assert.Equal(4m, (decimal)Lineas(formulario)[0].CantidadPreparada);
             }
         }
@@ -159,6 +193,18 @@ namespace Dalrazo.Rf.Tests
                 Assert.Equal(2m, (decimal)queso.CantidadPreparada);
                 Assert.Equal(5m, (decimal)queso.CantidadPreparada2.Value);
             }
+
+            // An article with locations and no stock rows still goes from the quantity to the location.
+            conector.Ejecutar(c => c.Ejecutar("delete from existencias where articulo = 'CAJA'"));
+            using (var formulario = Abrir("PV/1"))
+            {
+                Responder(() => Teclear(Campo<CuadroTexto>(formulario, "textoReferencia"), "CAJA"), dialogo =>
+                {
+                    Teclear(Campo<CuadroTexto>(dialogo, "textoCantidadPreparada"), "0");
+                    Assert.Same(Campo<Control>(dialogo, "textoUbicacion"), dialogo.ActiveControl);
+                    dialogo.DialogResult = DialogResult.Cancel;
+                });
+            }
         }
 
         [Fact]
@@ -173,6 +219,12 @@ namespace Dalrazo.Rf.Tests
                 });
                 Assert.Equal(7m, (decimal)Lineas(formulario)[0].CantidadPendiente);
                 Assert.Equal(9m, conector.Ejecutar(c => c.Consultar("select cantidad from lineas_pedido where tipo = 'PV' and numero = 2")).Single()[0]);
+            }
+            // A fully served order has no line to modify.
+            using (var formulario = Abrir("PV/3"))
+            {
+                Assert.Empty(Lineas(formulario));
+                Assert.Empty(Responder(Campo<Button>(formulario, "botonModificar").PerformClick));
             }
         }
 

@@ -193,7 +193,7 @@ namespace unoidl.com.sun.star.configuration {
         /// the service manager.
         /// </summary>
         public static XUpdate get([In] XComponentContext the_context) {
-            global::uno.Any the_value = the_context.getValueByName("/singletons/unoidl.com.sun.star.configuration.Update");
+            global::uno.Any the_value = the_context.getValueByName("/singletons/com.sun.star.configuration.Update");
             // An empty Any means the context has no such singleton; that is reported as a
             // DeploymentException rather than returning null.
             if (!the_value.hasValue()) {

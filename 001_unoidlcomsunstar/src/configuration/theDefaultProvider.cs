@@ -11,7 +11,7 @@ namespace unoidl.com.sun.star.configuration {
             [In] XComponentContext the_context)
         {
             // Reads the default configuration provider singleton from the context by name.
-            global::uno.Any the_value = the_context.getValueByName("/singletons/unoidl.com.sun.star.configuration.theDefaultProvider");
+            global::uno.Any the_value = the_context.getValueByName("/singletons/com.sun.star.configuration.theDefaultProvider");
             // An absent singleton raises a DeploymentException; null is never returned.
             if (!the_value.hasValue()) {
                 throw new DeploymentException(

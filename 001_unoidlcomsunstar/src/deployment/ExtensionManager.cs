@@ -6,7 +6,7 @@ namespace unoidl.com.sun.star.deployment {
         private ExtensionManager() {}
 
         public static XExtensionManager get(unoidl.com.sun.star.uno.XComponentContext the_context) {
-            global::uno.Any a = the_context.getValueByName("/singletons/unoidl.com.sun.star.deployment.ExtensionManager");
+            global::uno.Any a = the_context.getValueByName("/singletons/com.sun.star.deployment.ExtensionManager");
             // A missing singleton throws instead of returning null, so callers never get null
             // here.
             if (!a.hasValue()) {

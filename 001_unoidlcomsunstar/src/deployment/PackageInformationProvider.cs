@@ -6,7 +6,7 @@ namespace unoidl.com.sun.star.deployment {
         private PackageInformationProvider() {}
 
         public static XPackageInformationProvider? get(unoidl.com.sun.star.uno.XComponentContext the_context) {
-            global::uno.Any a = the_context.getValueByName("/singletons/unoidl.com.sun.star.deployment.PackageInformationProvider");
+            global::uno.Any a = the_context.getValueByName("/singletons/com.sun.star.deployment.PackageInformationProvider");
             // An empty Any throws DeploymentException, so the nullable return type never actually
             // produces null.
             if (!a.hasValue()) {

@@ -6,7 +6,7 @@ namespace unoidl.com.sun.star.deployment {
         private thePackageManagerFactory() {}
 
         public static XPackageManagerFactory? get(unoidl.com.sun.star.uno.XComponentContext the_context) {
-            global::uno.Any a = the_context.getValueByName("/singletons/unoidl.com.sun.star.deployment.thePackageManagerFactory");
+            global::uno.Any a = the_context.getValueByName("/singletons/com.sun.star.deployment.thePackageManagerFactory");
             // An absent singleton throws, so the nullable return is never null.
             if (!a.hasValue()) {
                 throw new unoidl.com.sun.star.uno.DeploymentException("Component context fails to supply singleton unoidl.com.sun.star.deployment.thePackageManagerFactory of type unoidl.com.sun.star.deployment.XPackageManagerFactory.", (object) the_context);

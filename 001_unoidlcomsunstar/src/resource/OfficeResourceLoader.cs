@@ -19,7 +19,7 @@ namespace unoidl.com.sun.star.resource
         {
             // An empty Any means the context has no such singleton, so this throws
             // DeploymentException instead of returning null.
-            Any a = the_context.getValueByName("/singletons/unoidl.com.sun.star.resource.OfficeResourceLoader");
+            Any a = the_context.getValueByName("/singletons/com.sun.star.resource.OfficeResourceLoader");
             if (!a.hasValue())
             {
                 throw new unoidl.com.sun.star.uno.DeploymentException("Component context fails to supply singleton unoidl.com.sun.star.resource.OfficeResourceLoader of type unoidl.com.sun.star.resource.XResourceBundleLoader.", the_context);

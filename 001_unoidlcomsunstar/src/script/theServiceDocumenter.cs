@@ -7,7 +7,7 @@ namespace unoidl.com.sun.star.script {
         /// </summary>
         public static global::unoidl.com.sun.star.script.XServiceDocumenter get(global::unoidl.com.sun.star.uno.XComponentContext the_context) {
             // A null context throws NullReferenceException here.
-            global::uno.Any value__ = the_context.getValueByName("/singletons/unoidl.com.sun.star.script.theServiceDocumenter");
+            global::uno.Any value__ = the_context.getValueByName("/singletons/com.sun.star.script.theServiceDocumenter");
             if (!value__.hasValue()) {
                 throw new global::unoidl.com.sun.star.uno.DeploymentException("Component context fails to supply singleton unoidl.com.sun.star.script.theServiceDocumenter of type unoidl.com.sun.star.script.XServiceDocumenter.", the_context);
             }

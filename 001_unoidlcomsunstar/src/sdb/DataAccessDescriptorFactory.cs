@@ -10,7 +10,7 @@ namespace unoidl.com.sun.star.sdb {
         {
             // Singletons are read as named context values, not created through the service
             // manager.
-            global::uno.Any the_value = the_context.getValueByName("/singletons/unoidl.com.sun.star.sdb.DataAccessDescriptorFactory");
+            global::uno.Any the_value = the_context.getValueByName("/singletons/com.sun.star.sdb.DataAccessDescriptorFactory");
             // An empty Any means the singleton is not registered.
             if (!the_value.hasValue())
                 throw new unoidl.com.sun.star.uno.DeploymentException(

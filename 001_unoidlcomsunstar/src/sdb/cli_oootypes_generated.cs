@@ -881,10 +881,10 @@ public const int UNKNOWN = 0;
 namespace unoidl.com.sun.star.sdbc {
 
 public sealed class PseudoColumnUsage {
-public const int NO_USAGE_RESTRICTIONS = 0;
-public const int SELECT_LIST_ONLY = 1;
-public const int USAGE_UNKNOWN = 2;
-public const int WHERE_CLAUSE_ONLY = 3;
+public const int NO_USAGE_RESTRICTIONS = 2;
+public const int SELECT_LIST_ONLY = 0;
+public const int USAGE_UNKNOWN = 3;
+public const int WHERE_CLAUSE_ONLY = 1;
 }
 }
 namespace unoidl.com.sun.star.sdbc {

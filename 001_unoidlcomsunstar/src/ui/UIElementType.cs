@@ -1,15 +1,11 @@
 namespace unoidl.com.sun.star.ui {
   /// <summary>
-  /// The element kinds are shorts. DOCKINGWINDOW and TOOLPANEL share the value 7, so a switch
-  /// cannot use both as cases.
+  /// The element kinds are shorts; COUNT is the number of kinds.
   /// </summary>
   public sealed class UIElementType {
     // constants
-    public const short COUNT = (short)8; // 8
-    /// <summary>
-    /// Same value as TOOLPANEL; the two names are interchangeable in comparisons.
-    /// </summary>
-    public const short DOCKINGWINDOW = (short)7; // 7
+    public const short COUNT = (short)9; // 9
+    public const short DOCKINGWINDOW = (short)8; // 8
     public const short FLOATINGWINDOW = (short)5; // 5
     public const short MENUBAR = (short)1; // 1
     public const short POPUPMENU = (short)2; // 2

@@ -14,7 +14,7 @@ namespace unoidl.com.sun.star.script.browse {
          */
         public static global::unoidl.com.sun.star.script.browse.XBrowseNodeFactory get(global::unoidl.com.sun.star.uno.XComponentContext the_context) {
             // A null context throws NullReferenceException here.
-            global::uno.Any value__ = the_context.getValueByName("/singletons/unoidl.com.sun.star.script.browse.theBrowseNodeFactory");
+            global::uno.Any value__ = the_context.getValueByName("/singletons/com.sun.star.script.browse.theBrowseNodeFactory");
             // An empty Any means the singleton is not deployed; fail instead of returning null.
             if (!value__.hasValue()) {
                 throw new global::unoidl.com.sun.star.uno.DeploymentException("Component context fails to supply singleton unoidl.com.sun.star.script.browse.theBrowseNodeFactory of type unoidl.com.sun.star.script.browse.XBrowseNodeFactory.", the_context);
