@@ -15,7 +15,7 @@ namespace Dalrazo.Rf.Inventario
     /// Only the parameters listed here are declared as required. PDA_LEER_AECOC is read in the
     /// constructor as well.
     /// </summary>
-    [ParametrosNecesariosAttribute(new string[] { "PDA_CODIF_EQUIV_ART", "PDA_UNIDAD2_SN" })]
+    [ParametrosNecesarios("PDA_CODIF_EQUIV_ART", "PDA_UNIDAD2_SN")]
     public class FormularioInventario : FormularioBase
     {
         // El conector a la base de datos
@@ -195,8 +195,6 @@ namespace Dalrazo.Rf.Inventario
         // returned non-null there.
         private void textoArticulo_Validated(object sender, EventArgs e)
         {
-            int unoDecimal = 1;
-
             String texto = textoCodigoArticulo.Text;
             String codigoArticulo;
             String codigoLote;
@@ -218,7 +216,7 @@ namespace Dalrazo.Rf.Inventario
                 // label gives a quantity of 1.
                 if (identificador37 == null)
                 {
-                    textoNuevas.Text = unoDecimal.ToString();
+                    textoNuevas.Text = "1";
                     this.nuevas = 1;
                 }
                 else
@@ -292,7 +290,7 @@ namespace Dalrazo.Rf.Inventario
                         // In label mode a missing key "10" gives a null lot, which clears the box
                         // and maps to Lote.Asterisco.
                         lote = ObtenerLote(codigoLote);
-                        textoLote.Text = (codigoLote);
+                        textoLote.Text = codigoLote;
                     }
                     else
                         panelLote.Enabled = false;
@@ -345,7 +343,7 @@ namespace Dalrazo.Rf.Inventario
                 // keeps its old text.
                 nuevas2 = conector.Ejecutar(contexto => 
                 {
-                    decimal? unidad2 = contexto.Cs_accspy_pkg.CONVIERTE_A_OTRA_UNIDAD(articulo.PrimeraUnidad, ((decimal?)nuevas), articulo.SegundaUnidad);
+                    decimal? unidad2 = contexto.Cs_accspy_pkg.CONVIERTE_A_OTRA_UNIDAD(articulo.PrimeraUnidad, nuevas, articulo.SegundaUnidad);
                     if (unidad2.HasValue)
                         return (Cantidad?)unidad2.Value;
                     return null;
