@@ -47,10 +47,8 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 #nullable restore
             bool mostrarSegundaUnidad)
             : this(conector, icono, detalleUbicaciones, articulo,cantidadPendiente,
-#nullable enable
             cantidadPendiente2, ubicacion, lote,
-#nullable restore
-            mostrarSegundaUnidad, (IdentificadorAplicacion[])null)
+            mostrarSegundaUnidad, null)
         {
         }
 
@@ -140,7 +138,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
             if (ubicacion != null)
                 textoUbicacion.Text = ubicacion.Codigo;
             else
-                textoUbicacion.Text = Dalrazo.Datos.Entidades.Ubicacion.Asterisco.Codigo;
+                textoUbicacion.Text = Ubicacion.Asterisco.Codigo;
 
             if (lote != null)
                 textoLote.Text = lote.Codigo;
@@ -247,10 +245,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 
         private void textoLote_Validated(object sender, EventArgs e)
         {
-            if (ubicacion == null || string.IsNullOrEmpty(ubicacion.Codigo))
-               detalle = detalle = Buscar(textoUbicacion.Text, textoLote.Text);
-            else
-               detalle = detalle = Buscar(textoUbicacion.Text, textoLote.Text);
+            detalle = Buscar(textoUbicacion.Text, textoLote.Text);
 
             if (detalle != null)
             {
@@ -367,7 +362,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
                     decimal? cantidadPreparada2 = conector.Ejecutar<decimal?>(contexto => contexto.Cs_accspy_pkg.CONVIERTE_A_OTRA_UNIDAD(
                         articulo.PrimeraUnidad, detalle.CantidadPreparada, articulo.SegundaUnidad));
 
-                    detalle.CantidadPreparada2 = (decimal?)cantidadPreparada2;
+                    detalle.CantidadPreparada2 = cantidadPreparada2;
                     textoCantidadPreparada2.Text = cantidadPreparada2.ToString();
                 }
             }
@@ -407,8 +402,6 @@ namespace Dalrazo.Rf.PreparacionAlbaran
             
             if (detalle != null)
                 detalleUbicacionBindingSource.Add(detalle);
-
-            return;
         }
 
         private void dataGridView1_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
@@ -461,13 +454,9 @@ namespace Dalrazo.Rf.PreparacionAlbaran
                 // All rows share the decimal count of the most precise value so the figures line
                 // up. For example, 2.5 and 1.125 give "N3". Missing second quantities count as 0.
                 int maxDecimales = detalleUbicaciones.Max(d => Utilidades.ContarDecimales(d.CantidadDisponible));
-                columnaDisponible.DefaultCellStyle.Format = columnaDisponible.DefaultCellStyle.Format =
-                    string.Format("N{0}", maxDecimales);
+                columnaDisponible.DefaultCellStyle.Format = string.Format("N{0}", maxDecimales);
 
-                maxDecimales = detalleUbicaciones.Max(d => Utilidades.ContarDecimales(d.CantidadDisponible2.
-#nullable disable
-                    GetValueOrDefault(0)));
-#nullable enable
+                maxDecimales = detalleUbicaciones.Max(d => Utilidades.ContarDecimales(d.CantidadDisponible2.GetValueOrDefault(0)));
                 columnaDisponible2.DefaultCellStyle.Format = string.Format("N{0}", maxDecimales);
             }
 

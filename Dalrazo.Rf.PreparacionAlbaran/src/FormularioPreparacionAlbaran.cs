@@ -9,7 +9,6 @@ using Dalrazo.Datos;
 using Dalrazo.Datos.Entidades;
 using Dalrazo.Rf.Componentes;
 using Dalrazo.Windows.Forms;
-using Articulo=Dalrazo.Datos.Entidades.Articulo;
 
 namespace Dalrazo.Rf.PreparacionAlbaran
 {
@@ -131,7 +130,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 			if (p_ggpedtip_cod != null && p_n_pedido.HasValue)
 			{
 				string mensaje;
-				IPedido p = this.CargarPedido(p_ggpedtip_cod, p_n_pedido.Value, out mensaje);
+				this.CargarPedido(p_ggpedtip_cod, p_n_pedido.Value, out mensaje);
 			}
 
 			this.focoInicial = UtilidadesForms.EstablecerFoco(this, textoPedido);
@@ -426,8 +425,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 				// example 12 becomes "12".
 				if (cantidad != null)
 				{
-					decimal dCantidad = Convert.ToDecimal(cantidad.Valor);
-					textoCantidadPreparada.Text = dCantidad.ToString();
+					textoCantidadPreparada.Text = Convert.ToDecimal(cantidad.Valor).ToString();
 				}
 
 				if (this.AlSeleccionarLinea(lpedido, TipoSeleccion.LecturaReferencia))
@@ -564,7 +562,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 					this.textoCantidadPreparada.Select(0, textoCantidadPreparada.Text.Length);
 					e.Cancel = true;
 				}
-				else if (this.TrasPrepararLinea(linea, (decimal)cantidad))
+				else if (this.TrasPrepararLinea(linea, cantidad))
 				{	//Sumamos a la cantidad preparada puesto que es posible que haya varias líneas con el mismo artículo (repetidas).
 					// The quantity is added to the detail rather than replacing it. Entering 5 and
 					// then 3 on the same line gives 8.
@@ -670,10 +668,10 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 		private void ActualizarDataGridLineas()
 		{
 			//De esta forma la configuración del columnas se realiza solo una vez.
-			Utilidades.AplicarFormatoColumnaSegunDecimales(this.columnaCantidadPendiente, this.Pedido.Lineas, linea => (decimal)linea.CantidadPendiente);
-			Utilidades.AplicarFormatoColumnaSegunDecimales(this.columnaCantidadPendiente1, this.Pedido.Lineas, linea => (decimal)linea.CantidadPendiente);
+			Utilidades.AplicarFormatoColumnaSegunDecimales(this.columnaCantidadPendiente, this.Pedido.Lineas, linea => linea.CantidadPendiente);
+			Utilidades.AplicarFormatoColumnaSegunDecimales(this.columnaCantidadPendiente1, this.Pedido.Lineas, linea => linea.CantidadPendiente);
 			// A missing second-unit quantity counts as zero when choosing decimals.
-			Utilidades.AplicarFormatoColumnaSegunDecimales(this.columnaCantidadPendiente2, this.Pedido.Lineas, linea => (decimal)linea.CantidadPendiente2.GetValueOrDefault());
+			Utilidades.AplicarFormatoColumnaSegunDecimales(this.columnaCantidadPendiente2, this.Pedido.Lineas, linea => linea.CantidadPendiente2.GetValueOrDefault());
 			this.dataGridView1.Refresh();
 		}
 
@@ -719,7 +717,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 			throw new NotImplementedException();
 		}
 
-		protected virtual void ModificarLinea(IContexto p_contexto, IEmpresa p_empresa, IPedido p_pedido, ILineaPedido p_linea, decimal v_nuevaCantidad)
+		protected virtual void ModificarLinea(IContexto p_contexto, IEmpresa p_empresa, IPedido p_pedido, ILineaPedido p_linea, decimal p_nuevaCantidad)
 		{
 			throw new NotImplementedException();
 		}
@@ -730,14 +728,14 @@ namespace Dalrazo.Rf.PreparacionAlbaran
 			// button is enabled by its parameter. With no highlighted line there is nothing to modify.
 			if (this.linea == null) return;
 			decimal cantidadServida = this.Conector.Ejecutar(contexto => this.ObtenerCantidadServida(contexto, this.Empresa, this.Pedido, this.linea));
-			var v_modelo = new FormularioActualizarPedido.ModeloActualizarLinea(this.linea.Articulo, (decimal)this.linea.CantidadPendiente, cantidadServida);
+			var v_modelo = new FormularioActualizarPedido.ModeloActualizarLinea(this.linea.Articulo, this.linea.CantidadPendiente, cantidadServida);
 			if (FormularioActualizarPedido.Abrir(this.Text, this.Icono, v_modelo) == System.Windows.Forms.DialogResult.OK)
 			{
 				Cantidad cantidadPendienteAnterior = this.linea.CantidadPendiente;
 				// The pending quantity is the new total less what has already been served. A new
 				// total of 10 with 4 served gives 6 pending. It is set locally before the database
 				// write.
-				this.linea.CantidadPendiente = (Cantidad)(v_modelo.NuevaCantidad.Value - cantidadServida);
+				this.linea.CantidadPendiente = v_modelo.NuevaCantidad.Value - cantidadServida;
 				try
 				{
 					ProgresoTarea.Ejecutar(

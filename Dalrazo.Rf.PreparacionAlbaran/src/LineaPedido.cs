@@ -84,8 +84,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
             get
             {
                 // Summed as decimal and converted back; detalles must not be null here.
-                var total = detalles.Sum(d => (decimal)d.CantidadPreparada);
-                return (Cantidad)total;
+                return detalles.Sum(d => (decimal)d.CantidadPreparada);
             }
         }
 
@@ -96,13 +95,9 @@ namespace Dalrazo.Rf.PreparacionAlbaran
         {
             get
             {
-                var a = cantidad2;
-                var b = CantidadPreparada2;
-
                 // Null whenever the line has no second quantity, since the difference needs both
                 // values.
-                return (a != null && b != null) ? a - b
-                    : (Cantidad?)null;
+                return cantidad2 - CantidadPreparada2;
             }
         }
 
@@ -115,14 +110,7 @@ namespace Dalrazo.Rf.PreparacionAlbaran
             {
                 // Details without a second quantity add nothing; Enumerable.Sum skips nulls and
                 // gives zero for an empty list: 2, null and 1.5 sum to 3.5.
-                decimal? total = detalles.Sum(d =>
-                {
-                    Cantidad? c = d.CantidadPreparada2;
-                    return c != null ? (decimal)c.GetValueOrDefault() : (decimal?)null;
-                });
-
-                return (total != null) ? (Cantidad)total
-                    : (Cantidad?)null;
+                return detalles.Sum(d => (decimal?)d.CantidadPreparada2);
             }
         }
 

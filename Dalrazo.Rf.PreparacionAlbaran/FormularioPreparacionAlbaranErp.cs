@@ -182,10 +182,10 @@ namespace Dalrazo.Rf.PreparacionAlbaran
         /// <summary>
         /// Guarda la nueva cantidad total de la línea.
         /// </summary>
-        protected override void ModificarLinea(IContexto p_contexto, IEmpresa p_empresa, IPedido p_pedido, ILineaPedido p_linea, decimal v_nuevaCantidad)
+        protected override void ModificarLinea(IContexto p_contexto, IEmpresa p_empresa, IPedido p_pedido, ILineaPedido p_linea, decimal p_nuevaCantidad)
         {
             p_contexto.Ejecutar("update lineas_pedido set cantidad = @p4 where empresa = @p0 and tipo = @p1 and numero = @p2 and linea = @p3",
-                p_empresa.Codigo, p_pedido.Tipo, p_pedido.Numero, p_linea.Numero, v_nuevaCantidad);
+                p_empresa.Codigo, p_pedido.Tipo, p_pedido.Numero, p_linea.Numero, p_nuevaCantidad);
         }
     }
 
